@@ -1,0 +1,20 @@
+/*
+ * Stand-in for android.content.Context: the members that the code calls.
+ */
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public abstract class Context : Java.Lang.Object
+	{
+		protected Context ()
+		{
+		}
+
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
