@@ -80,6 +80,20 @@ namespace Android.Runtime
 		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 	}
 
+	/// <summary>The bridge between the two garbage collectors: nothing to wait for here.</summary>
+	public static class AndroidRuntimeInternal
+	{
+		public static void WaitForBridgeProcessing ()
+		{
+		}
+	}
+
+	/// <summary>An exception that reaches a Java frame ends the app, as on a device.</summary>
+	public static class AndroidEnvironmentInternal
+	{
+		public static void UnhandledException (Exception e) => System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw (e);
+	}
+
 	public static class JNINativeWrapper
 	{
 		public static Delegate CreateDelegate (Delegate dlg) => dlg;

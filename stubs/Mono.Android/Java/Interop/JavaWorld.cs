@@ -345,7 +345,9 @@ namespace Java.Interop
 						continue;
 					var parts = r.Connector.Split (new [] { ':' }, 2);
 					var owner = parts.Length == 2 ? Type.GetType (parts [1].Replace ('/', '+'), true) : t;
-					var getter = owner.GetMethod (parts [0], all);
+					MethodInfo getter = null;
+					for (var o = owner; getter == null; o = o.BaseType)
+						getter = o.GetMethod (parts [0], all);
 					return (Delegate) getter.Invoke (null, null);
 				}
 			}

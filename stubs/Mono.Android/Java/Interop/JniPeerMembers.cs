@@ -157,10 +157,12 @@ namespace Java.Interop
 			}
 
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Read (encodedMember, self);
+			public long GetInt64Value (string encodedMember, IJavaPeerable self) => (long) Read (encodedMember, self);
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Read (encodedMember, self);
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference ((IntPtr) Read (encodedMember, self));
 
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => JavaWorld.WriteField (self.PeerReference.Handle, Split (encodedMember).Name, value);
+			public void SetValue (string encodedMember, IJavaPeerable self, long value) => JavaWorld.WriteField (self.PeerReference.Handle, Split (encodedMember).Name, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => JavaWorld.WriteField (self.PeerReference.Handle, Split (encodedMember).Name, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => JavaWorld.WriteField (self.PeerReference.Handle, Split (encodedMember).Name, JavaWorld.FromJava (value.Handle));
 		}

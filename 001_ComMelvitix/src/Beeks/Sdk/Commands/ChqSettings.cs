@@ -10,7 +10,7 @@ namespace Com.Melvitix.Beeks.Sdk.Commands
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.melvitix.beeks.sdk.commands']/class[@name='ChqSettings']"
 	[global::Android.Runtime.Register ("com/melvitix/beeks/sdk/commands/ChqSettings", DoNotGenerateAcw=true)]
-	public class ChqSettings : global::Com.Melvitix.Beeks.Sdk.Commands.Command, global::Com.Melvitix.Beeks.Sdk.Interfaces.IGetSupported, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicRead, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicWrite {
+	public class ChqSettings : global::Com.Melvitix.Beeks.Sdk.Commands.Command, global::Com.Melvitix.Beeks.Sdk.Commands.IGetSupported, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicRead, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicWrite {
 		internal new static IntPtr java_class_handle;
 		internal new static IntPtr class_ref {
 			get {

@@ -14,7 +14,7 @@ namespace Com.Melvitix.Beeks.Sdk.Commands
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.melvitix.beeks.sdk.commands']/class[@name='PairingRssi']"
     [Register("com/melvitix/beeks/sdk/commands/PairingRssi", DoNotGenerateAcw=true)]
-    public class PairingRssi : global::Com.Melvitix.Beeks.Sdk.Commands.Command, global::Com.Melvitix.Beeks.Sdk.Interfaces.IGetSupported, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicRead, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicWrite
+    public class PairingRssi : global::Com.Melvitix.Beeks.Sdk.Commands.Command, global::Com.Melvitix.Beeks.Sdk.Commands.IGetSupported, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicRead, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicWrite
     {
         internal static new IntPtr java_class_handle;
         internal static new IntPtr class_ref {

@@ -6,7 +6,7 @@ namespace Com.Melvitix.Beeks.Sdk.Commands {
 	/// com/melvitix/beeks/sdk/commands/ConPower
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/melvitix/beeks/sdk/commands/ConPower", DoNotGenerateAcw=true)]
-	public class ConPower : global::Com.Melvitix.Beeks.Sdk.Commands.Command, global::Com.Melvitix.Beeks.Sdk.Interfaces.IGetSupported, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicRead, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicWrite {
+	public class ConPower : global::Com.Melvitix.Beeks.Sdk.Commands.Command, global::Com.Melvitix.Beeks.Sdk.Commands.IGetSupported, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicRead, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicWrite {
 
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {

@@ -5,7 +5,7 @@ using Android.Runtime;
 
 	namespace Com.Melvitix.Beeks.Sdk.Commands {
 	[global::Android.Runtime.Register ("com/melvitix/beeks/sdk/commands/ConnectionSettings", DoNotGenerateAcw=true)]
-	public class ConnectionSettings : global::Com.Melvitix.Beeks.Sdk.Commands.Command, global::Com.Melvitix.Beeks.Sdk.Interfaces.IGetSupported, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicRead, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicWrite {
+	public class ConnectionSettings : global::Com.Melvitix.Beeks.Sdk.Commands.Command, global::Com.Melvitix.Beeks.Sdk.Commands.IGetSupported, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicRead, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicWrite {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

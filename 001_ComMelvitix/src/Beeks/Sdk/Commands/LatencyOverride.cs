@@ -15,7 +15,7 @@ namespace Com.Melvitix.Beeks.Sdk.Commands {
 	/// com/melvitix/beeks/sdk/commands/LatencyOverride
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/melvitix/beeks/sdk/commands/LatencyOverride", DoNotGenerateAcw=true)]
-	public class LatencyOverride : global::Com.Melvitix.Beeks.Sdk.Commands.Command, global::Com.Melvitix.Beeks.Sdk.Interfaces.IGetSupported, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicRead, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicWrite {
+	public class LatencyOverride : global::Com.Melvitix.Beeks.Sdk.Commands.Command, global::Com.Melvitix.Beeks.Sdk.Commands.IGetSupported, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicRead, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicWrite {
 		/// <summary>
 		/// Holds the JNI class reference once FindClass has looked it up, and stays zero until
 		/// class_ref is first read. The new modifier hides the base class's field of the same name,

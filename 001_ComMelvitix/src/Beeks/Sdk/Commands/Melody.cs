@@ -5,7 +5,7 @@ namespace Com.Melvitix.Beeks.Sdk.Commands
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.melvitix.beeks.sdk.commands']/class[@name='Melody']"
 	[global::Android.Runtime.Register ("com/melvitix/beeks/sdk/commands/Melody", DoNotGenerateAcw=true)]
-	public class Melody : global::Com.Melvitix.Beeks.Sdk.Commands.Command, global::Com.Melvitix.Beeks.Sdk.Interfaces.IGetSupported, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicRead, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicWrite
+	public class Melody : global::Com.Melvitix.Beeks.Sdk.Commands.Command, global::Com.Melvitix.Beeks.Sdk.Commands.IGetSupported, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicRead, global::Com.Melvitix.Beeks.Sdk.Interfaces.IOnCharacteristicWrite
 	{
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {

@@ -523,5 +523,25 @@ namespace Com.Melvitix.Beeks.Sdk.Util
 			var bluetoothDevice = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice>(native_bluetoothDevice, JniHandleOwnership.DoNotTransfer);
 			helper.SetIBeaconConnectionRates(bluetoothDevice, nonconnectable, connectable);
 		}
+
+		/// <java-name>
+		/// setIBeaconConnectionRates
+		/// </java-name>
+		[Register("setIBeaconConnectionRates", "(Landroid/bluetooth/BluetoothDevice;BB)V", "GetSetIBeaconConnectionRates_Landroid_bluetooth_BluetoothDevice_BBHandler")]
+		public virtual unsafe void SetIBeaconConnectionRates(global::Android.Bluetooth.BluetoothDevice bluetoothDevice, sbyte nonconnectable, sbyte connectable)
+		{
+			if (id_setIBeaconConnectionRates_Landroid_bluetooth_BluetoothDevice_BB == IntPtr.Zero)
+				id_setIBeaconConnectionRates_Landroid_bluetooth_BluetoothDevice_BB = JNIEnv.GetMethodID(class_ref, "setIBeaconConnectionRates", "(Landroid/bluetooth/BluetoothDevice;BB)V");
+			JValue* args = stackalloc JValue[3];
+			args[0] = new JValue(bluetoothDevice);
+			args[1] = new JValue(nonconnectable);
+			args[2] = new JValue(connectable);
+			if (GetType() == ThresholdType)
+			{
+				JNIEnv.CallVoidMethod(Handle, id_setIBeaconConnectionRates_Landroid_bluetooth_BluetoothDevice_BB, args);
+				return;
+			}
+			JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setIBeaconConnectionRates", "(Landroid/bluetooth/BluetoothDevice;BB)V"), args);
+		}
 	}
 }

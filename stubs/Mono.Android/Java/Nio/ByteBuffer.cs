@@ -1,0 +1,16 @@
+/*
+ * Stand-in for java.nio.ByteBuffer, passed through JNI by the bindings.
+ */
+using System;
+using Android.Runtime;
+
+namespace Java.Nio
+{
+	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
+	public abstract class ByteBuffer : global::Java.Lang.Object
+	{
+		protected ByteBuffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
