@@ -484,6 +484,14 @@ namespace Com.Melvitix.Sdk.Beacons {
 			}
 
 #pragma warning disable 0169
+			static Delegate? cb_onChange_Lcom_melvitix_sdk_beacons_Beacon_Lcom_melvitix_sdk_constants_Distance_;
+			static Delegate GetOnChange_Lcom_melvitix_sdk_beacons_Beacon_Lcom_melvitix_sdk_constants_Distance_Handler ()
+			{
+				if (cb_onChange_Lcom_melvitix_sdk_beacons_Beacon_Lcom_melvitix_sdk_constants_Distance_ == null)
+					cb_onChange_Lcom_melvitix_sdk_beacons_Beacon_Lcom_melvitix_sdk_constants_Distance_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnChange_Lcom_melvitix_sdk_beacons_Beacon_Lcom_melvitix_sdk_constants_Distance_);
+				return cb_onChange_Lcom_melvitix_sdk_beacons_Beacon_Lcom_melvitix_sdk_constants_Distance_;
+			}
+
 			/// <summary>
 			/// Java calling onChange on a managed listener arrives here; the peer and both
 			/// arguments are looked up without taking ownership, and the call goes to the C#
@@ -517,6 +525,14 @@ namespace Com.Melvitix.Sdk.Beacons {
 			}
 
 #pragma warning disable 0169
+			static Delegate? cb_onFound_Lcom_melvitix_sdk_beacons_Beacon_;
+			static Delegate GetOnFound_Lcom_melvitix_sdk_beacons_Beacon_Handler ()
+			{
+				if (cb_onFound_Lcom_melvitix_sdk_beacons_Beacon_ == null)
+					cb_onFound_Lcom_melvitix_sdk_beacons_Beacon_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnFound_Lcom_melvitix_sdk_beacons_Beacon_);
+				return cb_onFound_Lcom_melvitix_sdk_beacons_Beacon_;
+			}
+
 			/// <summary>
 			/// Java entry for onFound on a managed listener, forwarding the beacon unowned.
 			/// </summary>
@@ -542,6 +558,14 @@ namespace Com.Melvitix.Sdk.Beacons {
 			}
 
 #pragma warning disable 0169
+			static Delegate? cb_onLost_Lcom_melvitix_sdk_beacons_Beacon_;
+			static Delegate GetOnLost_Lcom_melvitix_sdk_beacons_Beacon_Handler ()
+			{
+				if (cb_onLost_Lcom_melvitix_sdk_beacons_Beacon_ == null)
+					cb_onLost_Lcom_melvitix_sdk_beacons_Beacon_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnLost_Lcom_melvitix_sdk_beacons_Beacon_);
+				return cb_onLost_Lcom_melvitix_sdk_beacons_Beacon_;
+			}
+
 			/// <summary>
 			/// Java entry for onLost on a managed listener, forwarding the beacon unowned.
 			/// </summary>
@@ -567,6 +591,14 @@ namespace Com.Melvitix.Sdk.Beacons {
 			}
 
 #pragma warning disable 0169
+			static Delegate? cb_onScanningFail_I;
+			static Delegate GetOnScanningFail_IHandler ()
+			{
+				if (cb_onScanningFail_I == null)
+					cb_onScanningFail_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_OnScanningFail_I);
+				return cb_onScanningFail_I;
+			}
+
 			/// <summary>
 			/// The int arrives by value, so only the listener peer needs a lookup.
 			/// </summary>
