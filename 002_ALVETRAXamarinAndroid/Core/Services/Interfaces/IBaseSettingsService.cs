@@ -1,0 +1,9 @@
+using ALVETRA.Xamarin.Core.Helpers;
+
+namespace ALVETRA.Xamarin.Core.Services.Interfaces
+{
+    public interface IBaseSettingsService
+    {
+        BaseAppSettings BaseSettings { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ALVETRA.Xamarin.Core.Services.Interfaces
+{
+    public interface IClipboardService
+    {
+        void CopyText(string value);
+    }
+}
