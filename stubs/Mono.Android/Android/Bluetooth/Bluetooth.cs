@@ -61,4 +61,13 @@ namespace Android.Bluetooth
 		{
 		}
 	}
+
+	/// <summary>Wraps a Java BluetoothGattCallback that has no C# peer.</summary>
+	[Register ("android/bluetooth/BluetoothGattCallback", DoNotGenerateAcw = true)]
+	internal class BluetoothGattCallbackInvoker : BluetoothGattCallback
+	{
+		public BluetoothGattCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
 }

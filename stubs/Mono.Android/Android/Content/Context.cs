@@ -74,4 +74,13 @@ namespace Android.Content
 
 		public TypedArray ObtainStyledAttributes (IAttributeSet set, int[] attrs, int defStyleAttr, int defStyleRes) => new TypedArray (set, attrs, defStyleAttr, defStyleRes);
 	}
+
+	/// <summary>Wraps a Java Context that has no C# peer.</summary>
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	internal class ContextInvoker : Context
+	{
+		public ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
 }

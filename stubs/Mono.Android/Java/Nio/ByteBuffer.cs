@@ -13,4 +13,13 @@ namespace Java.Nio
 		{
 		}
 	}
+
+	/// <summary>Wraps a Java ByteBuffer that has no C# peer.</summary>
+	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
+	internal class ByteBufferInvoker : ByteBuffer
+	{
+		public ByteBufferInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
 }
