@@ -155,7 +155,7 @@ namespace Android.Runtime
 		static object Field (IntPtr target, IntPtr fieldId, string type)
 		{
 			var f = JavaWorld.Member (fieldId);
-			return JavaWorld.ToReturn (JavaWorld.ReadField (target, f.Name), type);
+			return JavaWorld.ToReturn (JavaWorld.GetField (target, f.Name), type);
 		}
 
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => (IntPtr) Field (jobject, jfieldID, "L");
@@ -166,7 +166,7 @@ namespace Android.Runtime
 		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) => (double) Field (jobject, jfieldID, "D");
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => (IntPtr) Field (jclass, jfieldID, "L");
 
-		static void Store (IntPtr target, IntPtr fieldId, object value) => JavaWorld.WriteField (target, JavaWorld.Member (fieldId).Name, value);
+		static void Store (IntPtr target, IntPtr fieldId, object value) => JavaWorld.SetField (target, JavaWorld.Member (fieldId).Name, value);
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => Store (jobject, jfieldID, JavaWorld.FromJava (val));
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => Store (jobject, jfieldID, val);
@@ -215,7 +215,5 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-
-		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
 	}
 }

@@ -24,7 +24,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
@@ -35,9 +34,9 @@ namespace Android.Runtime
 	[AttributeUsage (AttributeTargets.All, AllowMultiple = true)]
 	public sealed class AnnotationAttribute : Attribute
 	{
-		public AnnotationAttribute (string javaAnnotation) { JavaAnnotation = javaAnnotation; }
-
-		public string JavaAnnotation { get; }
+		public AnnotationAttribute (string javaAnnotation)
+		{
+		}
 	}
 
 	public enum JniHandleOwnership

@@ -218,20 +218,6 @@ namespace Java.Interop
 			}
 		}
 
-		internal static object ReadField (IntPtr target, string name)
-		{
-			var e = Get (target);
-			lock (sync)
-				return e.Fields.TryGetValue (name, out var v) ? v : null;
-		}
-
-		internal static void WriteField (IntPtr target, string name, object value)
-		{
-			var e = Get (target);
-			lock (sync)
-				e.Fields [name] = value;
-		}
-
 		static string FieldName (string property) => char.ToLowerInvariant (property [0]) + property.Substring (1);
 
 		internal static void Create (IntPtr handle, string signature, object[] args)
@@ -291,10 +277,10 @@ namespace Java.Interop
 			switch (type [0]) {
 			case 'V': return null;
 			case 'Z': return value != null && Convert.ToBoolean (value);
-			case 'B': return value == null ? (sbyte) 0 : Convert.ToSByte (value is byte b ? (sbyte) b : value);
+			case 'B': return value == null ? (sbyte) 0 : value is byte b ? unchecked ((sbyte) b) : Convert.ToSByte (value);
 			case 'C': return value == null ? '\0' : Convert.ToChar (value);
 			case 'S': return value == null ? (short) 0 : Convert.ToInt16 (value);
-			case 'I': return value == null ? 0 : value is Enum ? Convert.ToInt32 (value) : Convert.ToInt32 (value);
+			case 'I': return value == null ? 0 : Convert.ToInt32 (value);
 			case 'J': return value == null ? 0L : Convert.ToInt64 (value);
 			case 'F': return value == null ? 0f : Convert.ToSingle (value);
 			case 'D': return value == null ? 0d : Convert.ToDouble (value);

@@ -19,8 +19,6 @@ namespace Java.Interop
 		public JniObjectReference (IntPtr handle) { Handle = handle; }
 
 		public IntPtr Handle { get; }
-
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	/// <summary>One JNI argument, as JValue.</summary>
@@ -59,7 +57,6 @@ namespace Java.Interop
 
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
 		{
-			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods (this);
@@ -68,7 +65,6 @@ namespace Java.Interop
 			StaticFields = new JniStaticFields (this);
 		}
 
-		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType { get; }
 		public JniInstanceMethods InstanceMethods { get; }
@@ -139,7 +135,6 @@ namespace Java.Interop
 
 			IntPtr Class => members.JniPeerType.PeerReference.Handle;
 
-			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => members.Call (Class, encodedMember, parameters, IntPtr.Zero);
 			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) members.Call (Class, encodedMember, parameters, IntPtr.Zero));
 			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) members.Call (Class, encodedMember, parameters, IntPtr.Zero);
 		}
@@ -153,18 +148,17 @@ namespace Java.Interop
 			static object Read (string encodedMember, IJavaPeerable self)
 			{
 				var (name, signature) = Split (encodedMember);
-				return JavaWorld.ToReturn (JavaWorld.ReadField (self.PeerReference.Handle, name), signature);
+				return JavaWorld.ToReturn (JavaWorld.GetField (self.PeerReference.Handle, name), signature);
 			}
 
-			public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Read (encodedMember, self);
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => (long) Read (encodedMember, self);
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Read (encodedMember, self);
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference ((IntPtr) Read (encodedMember, self));
 
-			public void SetValue (string encodedMember, IJavaPeerable self, int value) => JavaWorld.WriteField (self.PeerReference.Handle, Split (encodedMember).Name, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, long value) => JavaWorld.WriteField (self.PeerReference.Handle, Split (encodedMember).Name, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => JavaWorld.WriteField (self.PeerReference.Handle, Split (encodedMember).Name, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => JavaWorld.WriteField (self.PeerReference.Handle, Split (encodedMember).Name, JavaWorld.FromJava (value.Handle));
+			public void SetValue (string encodedMember, IJavaPeerable self, int value) => JavaWorld.SetField (self.PeerReference.Handle, Split (encodedMember).Name, value);
+			public void SetValue (string encodedMember, IJavaPeerable self, long value) => JavaWorld.SetField (self.PeerReference.Handle, Split (encodedMember).Name, value);
+			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => JavaWorld.SetField (self.PeerReference.Handle, Split (encodedMember).Name, value);
+			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => JavaWorld.SetField (self.PeerReference.Handle, Split (encodedMember).Name, JavaWorld.FromJava (value.Handle));
 		}
 
 		public sealed class JniStaticFields
@@ -174,7 +168,7 @@ namespace Java.Interop
 			internal JniStaticFields (JniPeerMembers members) { this.members = members; }
 
 			public JniObjectReference GetObjectValue (string encodedMember)
-				=> new JniObjectReference ((IntPtr) JavaWorld.ToReturn (JavaWorld.ReadField (members.JniPeerType.PeerReference.Handle, Split (encodedMember).Name), "L"));
+				=> new JniObjectReference ((IntPtr) JavaWorld.ToReturn (JavaWorld.GetField (members.JniPeerType.PeerReference.Handle, Split (encodedMember).Name), "L"));
 		}
 	}
 }

@@ -62,8 +62,6 @@ namespace Java.Lang
 			JavaWorld.Unregister (handle, this);
 		}
 
-		public override string ToString () => JavaWorld.GetField (handle, "string") as string ?? $"{JavaWorld.GetClassName (handle)}@{handle}";
-
 		/// <summary>The Java class name of a managed type: its own Register name, or else its
 		/// managed name as a Java name.</summary>
 		public static string JavaNameOf (Type type)
