@@ -99,8 +99,6 @@ namespace Java.Interop
 
 			internal JniType (string name) { this.name = name; }
 
-			public string Name => name;
-
 			public JniObjectReference PeerReference => new JniObjectReference (JavaWorld.FindClass (name));
 		}
 
