@@ -58,6 +58,12 @@ namespace ALVETRA.Tests.Part001
             var parcel = JavaSide.Made<Parcel>("android/os/Parcel");
             iBeacon.WriteToParcel(parcel, ParcelableWriteFlags.ReturnValue);
             JavaSide.Last(iBeacon).Is("writeToParcel", "(Landroid/os/Parcel;I)V", parcel, 1);
+
+            var creator = JavaWorld.NewObject("com/melvitix/beeks/sdk/domainobjects/SBeacon$1");
+            JavaWorld.SetStaticField("com/melvitix/beeks/sdk/domainobjects/SBeacon", "CREATOR", creator);
+            JavaWorld.SetStaticField("com/melvitix/beeks/sdk/domainobjects/MotionBeacon", "CREATOR", creator);
+            Assert.Equal(creator, SBeacon.Creator.Handle);
+            Assert.Equal(creator, MotionBeacon.Creator.Handle);
         }
 
         [Fact]

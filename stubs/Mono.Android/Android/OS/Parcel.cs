@@ -53,6 +53,15 @@ namespace Android.OS
 	{
 	}
 
+	/// <summary>Wraps a Java Parcelable.Creator that has no C# peer.</summary>
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
+	internal class IParcelableCreatorInvoker : global::Java.Lang.Object, IParcelableCreator
+	{
+		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+
 	[Flags]
 	public enum ParcelableWriteFlags
 	{

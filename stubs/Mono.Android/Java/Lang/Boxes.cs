@@ -27,6 +27,16 @@ namespace Java.Lang
 		protected Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		/// <summary>A Java Integer that holds the value in its field value.</summary>
+		public unsafe Integer (int value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (value);
+			SetHandle (JNIEnv.StartCreateInstance (typeof (Integer), "(I)V", __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, "(I)V", __args);
+			global::Java.Interop.JavaWorld.SetField (Handle, "value", value);
+		}
 	}
 
 	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
@@ -34,6 +44,16 @@ namespace Java.Lang
 	{
 		protected Float (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		/// <summary>A Java Float that holds the value in its field value.</summary>
+		public unsafe Float (float value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (value);
+			SetHandle (JNIEnv.StartCreateInstance (typeof (Float), "(F)V", __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, "(F)V", __args);
+			global::Java.Interop.JavaWorld.SetField (Handle, "value", value);
 		}
 	}
 
