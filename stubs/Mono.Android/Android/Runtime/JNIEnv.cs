@@ -62,7 +62,7 @@ namespace Android.Runtime
 		}
 
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
-			=> JavaWorld.Create (instance, jniCtorSignature, JavaWorld.ReadArguments (jniCtorSignature, constructorParameters));
+			=> JavaWorld.Create (instance, jniCtorSignature, constructorParameters);
 
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters)
 		{
@@ -78,8 +78,7 @@ namespace Android.Runtime
 		static object Call (IntPtr target, IntPtr methodId, JValue* args, IntPtr nonvirtualClass = default)
 		{
 			var m = JavaWorld.Member (methodId);
-			var value = JavaWorld.Invoke (target, m.Name, m.Signature, JavaWorld.ReadArguments (m.Signature, args), nonvirtualClass);
-			return JavaWorld.ToReturn (value, JavaWorld.ParseSignature (m.Signature).Return);
+			return JavaWorld.Invoke (target, m.Name, m.Signature, args, nonvirtualClass);
 		}
 
 		static object Call (IntPtr target, IntPtr methodId, JValue[] args, IntPtr nonvirtualClass = default)

@@ -196,10 +196,15 @@ namespace Java.Interop
 
 		public static void SetStaticField (string className, string name, object value) => SetField (FindClass (className), name, value);
 
-		/// <summary>Records a call on an object (or, for static calls, its class) and gives the
-		/// value Java returns: a setter stores its field, a getter reads it, the rest return
-		/// Java's default.</summary>
-		internal static object Invoke (IntPtr target, string name, string signature, object[] args, IntPtr nonvirtualClass = default)
+		/// <summary>A JNI call on an object (or, for static calls, its class): reads its
+		/// arguments by the signature, records it and gives Java's answer in the JNI form of the
+		/// signature's return.</summary>
+		internal static unsafe object Invoke (IntPtr target, string name, string signature, JValue* args, IntPtr nonvirtualClass = default)
+			=> ToReturn (Answer (target, name, signature, ReadArguments (signature, args), nonvirtualClass), ParseSignature (signature).Return);
+
+		/// <summary>Records a call and gives the value Java returns: a setter stores its field,
+		/// a getter reads it, the rest return Java's default.</summary>
+		static object Answer (IntPtr target, string name, string signature, object[] args, IntPtr nonvirtualClass)
 		{
 			var e = Get (target);
 			var nonvirtual = nonvirtualClass == IntPtr.Zero ? null : ClassNameOfClass (nonvirtualClass);
@@ -220,8 +225,10 @@ namespace Java.Interop
 
 		static string FieldName (string property) => char.ToLowerInvariant (property [0]) + property.Substring (1);
 
-		internal static void Create (IntPtr handle, string signature, object[] args)
+		/// <summary>Records a constructor call with its arguments, read by the signature.</summary>
+		internal static unsafe void Create (IntPtr handle, string signature, JValue* constructorParameters)
 		{
+			var args = ReadArguments (signature, constructorParameters);
 			var e = Get (handle);
 			lock (sync)
 				e.Calls.Add (new JavaCall ("<init>", signature, args, null));
@@ -230,7 +237,7 @@ namespace Java.Interop
 		// Signatures
 
 		/// <summary>The JNI type codes of a method signature's parameters, and its return code.</summary>
-		internal static (string[] Parameters, string Return) ParseSignature (string signature)
+		static (string[] Parameters, string Return) ParseSignature (string signature)
 		{
 			var list = new List<string> ();
 			int i = 1;
@@ -247,7 +254,7 @@ namespace Java.Interop
 		}
 
 		/// <summary>The .NET form of JNI arguments, read by the signature's parameter codes.</summary>
-		internal static unsafe object[] ReadArguments (string signature, JValue* args)
+		static unsafe object[] ReadArguments (string signature, JValue* args)
 		{
 			var types = ParseSignature (signature).Parameters;
 			var values = new object [types.Length];
@@ -256,7 +263,7 @@ namespace Java.Interop
 			return values;
 		}
 
-		internal static unsafe object ReadValue (string type, long* slot)
+		static unsafe object ReadValue (string type, long* slot)
 		{
 			switch (type [0]) {
 			case 'Z': return *(byte*) slot != 0;

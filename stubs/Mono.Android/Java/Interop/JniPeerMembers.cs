@@ -82,9 +82,7 @@ namespace Java.Interop
 		object Call (IntPtr target, string encodedMember, JniArgumentValue* parameters, IntPtr nonvirtualClass)
 		{
 			var (name, signature) = Split (encodedMember);
-			var args = JavaWorld.ReadArguments (signature, (JValue*) parameters);
-			var value = JavaWorld.Invoke (target, name, signature, args, nonvirtualClass);
-			return JavaWorld.ToReturn (value, JavaWorld.ParseSignature (signature).Return);
+			return JavaWorld.Invoke (target, name, signature, (JValue*) parameters, nonvirtualClass);
 		}
 
 		/// <summary>Virtual when self is of this member table's own type, else nonvirtual
@@ -112,7 +110,7 @@ namespace Java.Interop
 				=> new JniObjectReference (JavaWorld.NewObject (Java.Lang.Object.JavaNameOf (declaringType)));
 
 			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
-				=> JavaWorld.Create (self.PeerReference.Handle, constructorSignature, JavaWorld.ReadArguments (constructorSignature, (JValue*) parameters));
+				=> JavaWorld.Create (self.PeerReference.Handle, constructorSignature, (JValue*) parameters);
 
 			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.CallInstance (encodedMember, self, parameters);
 			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) members.CallInstance (encodedMember, self, parameters));
