@@ -55,16 +55,20 @@ namespace ALVETRA.Tests.Part001
             ("OnServicesDiscovered", "onServicesDiscovered", $"({Gatt}I)V"),
         };
 
-        static BluetoothGatt NewGatt() => JavaSide.Made<BluetoothGatt>("android/bluetooth/BluetoothGatt");
-        static BluetoothGattCharacteristic NewCharacteristic() => JavaSide.Made<BluetoothGattCharacteristic>("android/bluetooth/BluetoothGattCharacteristic");
-        static BluetoothGattDescriptor NewDescriptor() => JavaSide.Made<BluetoothGattDescriptor>("android/bluetooth/BluetoothGattDescriptor");
+        readonly BluetoothGatt gatt = JavaSide.Made<BluetoothGatt>("android/bluetooth/BluetoothGatt");
+        readonly BluetoothGattCharacteristic characteristic = JavaSide.Made<BluetoothGattCharacteristic>("android/bluetooth/BluetoothGattCharacteristic");
+        readonly BluetoothGattDescriptor descriptor = JavaSide.Made<BluetoothGattDescriptor>("android/bluetooth/BluetoothGattDescriptor");
+
+        /// <summary>The arguments of each method of Methods, in its order.</summary>
+        object[][] Arguments => new[] {
+            new object[] { gatt, characteristic, 0 }, new object[] { gatt, characteristic, 3 }, new object[] { gatt, 0, 2 },
+            new object[] { gatt, descriptor, 5 }, new object[] { gatt, descriptor, 6 }, new object[] { gatt, 129 } };
 
         [Fact]
         public void CSharpListener_SubscribedThroughTheThread_HearsJavasCalls()
         {
             var thread = new BeaconConfigurationThread(null, "b", new Activity());
             var listener = new GattListener();
-            var (gatt, characteristic, descriptor) = (NewGatt(), NewCharacteristic(), NewDescriptor());
 
             thread.SubscribeToOnCharacteristicReadEvent(listener);
             thread.SubscribeToOnCharacteristicWriteEvent(listener);
@@ -73,18 +77,11 @@ namespace ALVETRA.Tests.Part001
             thread.SubscribeToOnDescriptorWriteEvent(listener);
             thread.SubscribeToOnServicesDiscoveredEvent(listener);
             var calls = JavaWorld.CallsOf(thread.Handle);
-            var handed = new IntPtr[6];
             for (int i = 0; i < 6; i++) {
                 var iface = Methods[i].Interface;
                 calls[i + 1].Is($"subscribeTo{iface}Event", $"(Lcom/melvitix/beeks/sdk/interfaces/{iface};)V", listener);
-                handed[i] = (IntPtr)calls[i + 1].Arguments[0];
+                JavaWorld.CallFromJava((IntPtr)calls[i + 1].Arguments[0], Methods[i].Method, Methods[i].Signature, Arguments[i]);
             }
-            JavaWorld.CallFromJava(handed[0], Methods[0].Method, Methods[0].Signature, gatt, characteristic, 0);
-            JavaWorld.CallFromJava(handed[1], Methods[1].Method, Methods[1].Signature, gatt, characteristic, 3);
-            JavaWorld.CallFromJava(handed[2], Methods[2].Method, Methods[2].Signature, gatt, 0, 2);
-            JavaWorld.CallFromJava(handed[3], Methods[3].Method, Methods[3].Signature, gatt, descriptor, 5);
-            JavaWorld.CallFromJava(handed[4], Methods[4].Method, Methods[4].Signature, gatt, descriptor, 6);
-            JavaWorld.CallFromJava(handed[5], Methods[5].Method, Methods[5].Signature, gatt, 129);
 
             Assert.Equal(new[] {
                 $"read {gatt.Handle} {characteristic.Handle} 0", $"write {gatt.Handle} {characteristic.Handle} 3",
@@ -96,7 +93,6 @@ namespace ALVETRA.Tests.Part001
         public void JavaListener_HandedToACSharpThread_IsWrappedByItsInvoker_AndItsCallsReachJava()
         {
             var thread = new KeepingThread();
-            var (gatt, characteristic, descriptor) = (NewGatt(), NewCharacteristic(), NewDescriptor());
             var javaListeners = new IntPtr[6];
             for (int i = 0; i < 6; i++) {
                 var iface = Methods[i].Interface;
@@ -111,13 +107,10 @@ namespace ALVETRA.Tests.Part001
             ((IOnDescriptorWrite)thread.Listeners[4]).OnDescriptorWrite(gatt, descriptor, 6);
             ((IOnServicesDiscovered)thread.Listeners[5]).OnServicesDiscovered(gatt, 129);
 
-            var expected = new object[][] {
-                new object[] { gatt, characteristic, 0 }, new object[] { gatt, characteristic, 3 }, new object[] { gatt, 0, 2 },
-                new object[] { gatt, descriptor, 5 }, new object[] { gatt, descriptor, 6 }, new object[] { gatt, 129 } };
             for (int i = 0; i < 6; i++) {
                 Assert.Equal($"I{Methods[i].Interface}Invoker", thread.Listeners[i].GetType().Name);
                 Assert.Equal(javaListeners[i], ((IJavaObject)thread.Listeners[i]).Handle);
-                JavaWorld.CallsOf(javaListeners[i])[0].Is(Methods[i].Method, Methods[i].Signature, expected[i]);
+                JavaWorld.CallsOf(javaListeners[i])[0].Is(Methods[i].Method, Methods[i].Signature, Arguments[i]);
             }
         }
     }
