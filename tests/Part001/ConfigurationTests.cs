@@ -3,7 +3,6 @@
  * and of the domain ConfigurableBeacon fires when Java calls the matching listener method.
  */
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
@@ -63,7 +62,7 @@ namespace ALVETRA.Tests.Part001
         static void EachEventFiresFromItsListenerMethod(Java.Lang.Object source)
         {
             var listenerMethods = typeof(IBeaconConfigurationListener).GetMethods()
-                .Select(m => m.GetCustomAttribute<RegisterAttribute>()).ToList();
+                .Select(m => (Register: m.GetCustomAttribute<RegisterAttribute>(), Arity: m.GetParameters().Length)).ToList();
             foreach (var e in source.GetType().GetEvents(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
             {
                 var heard = 0;
@@ -76,28 +75,13 @@ namespace ALVETRA.Tests.Part001
                 foreach (var m in listenerMethods)
                 {
                     heard = 0;
-                    var args = JniParameters(m.Signature).Select(JavaDefault).ToArray();
-                    JavaWorld.CallFromJava(listener, m.Name, m.Signature, args);
-                    Assert.True((heard == 1) == (m.Name == expected), $"{e.Name} and {m.Name}");
+                    // null arguments: Java's defaults, as CallFromJava converts them
+                    JavaWorld.CallFromJava(listener, m.Register.Name, m.Register.Signature, new object[m.Arity]);
+                    Assert.True((heard == 1) == (m.Register.Name == expected), $"{e.Name} and {m.Register.Name}");
                 }
                 e.RemoveEventHandler(source, handler);
             }
         }
-
-        static IEnumerable<char> JniParameters(string signature)
-        {
-            for (int i = 1; signature[i] != ')'; i++)
-            {
-                yield return signature[i];
-                while (signature[i] == '[') i++;
-                if (signature[i] == 'L') i = signature.IndexOf(';', i);
-            }
-        }
-
-        static object JavaDefault(char type) => type switch
-        {
-            'Z' => false, 'B' => (sbyte)0, 'S' => (short)0, 'I' => 0, 'F' => 0f, 'D' => 0d, '[' => new byte[0], _ => null
-        };
 
         [Fact]
         public void J21_EachEventOfHelperAndConfigurableBeacon_FiresFromJava()
