@@ -64,6 +64,10 @@ namespace ALVETRA.Tests.Part001
             JavaWorld.SetStaticField("com/melvitix/beeks/sdk/domainobjects/MotionBeacon", "CREATOR", creator);
             Assert.Equal(creator, SBeacon.Creator.Handle);
             Assert.Equal(creator, MotionBeacon.Creator.Handle);
+
+            var comparator = JavaWorld.NewObject("com/melvitix/beeks/sdk/domainobjects/Beacon$1");
+            JavaWorld.SetStaticField("com/melvitix/beeks/sdk/domainobjects/Beacon", "RssiComparator", comparator);
+            Assert.Equal(comparator, Beacon.RssiComparator.Handle);
         }
 
         [Fact]

@@ -26,4 +26,13 @@ namespace Java.Util
 	public interface IComparator : IJavaObject
 	{
 	}
+
+	/// <summary>Wraps a Java Comparator that has no C# peer.</summary>
+	[Register ("java/util/Comparator", DoNotGenerateAcw = true)]
+	internal class IComparatorInvoker : global::Java.Lang.Object, IComparator
+	{
+		public IComparatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
 }
