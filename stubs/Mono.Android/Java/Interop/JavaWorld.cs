@@ -278,7 +278,8 @@ namespace Java.Interop
 			}
 		}
 
-		/// <summary>Converts a Java value to what a JNI call of the given return code gives.</summary>
+		/// <summary>Converts a Java value to the JNI form of the given type code: what a call
+		/// returns, or what an argument passes.</summary>
 		internal static object ToReturn (object value, string type)
 		{
 			switch (type [0]) {
@@ -311,17 +312,9 @@ namespace Java.Interop
 			jni [0] = IntPtr.Zero;
 			jni [1] = handle;
 			for (int i = 0; i < parameters.Length; i++)
-				jni [i + 2] = ToArgument (args [i], parameters [i]);
+				jni [i + 2] = ToReturn (args [i], parameters [i]);
 			var result = connector.DynamicInvoke (jni);
 			return ret [0] == 'L' || ret [0] == '[' ? FromJava ((IntPtr) result) : result;
-		}
-
-		static object ToArgument (object value, string type)
-		{
-			switch (type [0]) {
-			case 'L': case '[': return ToJava (value);
-			default: return ToReturn (value, type);
-			}
 		}
 
 		static Delegate FindConnector (Type type, string name, string signature)
