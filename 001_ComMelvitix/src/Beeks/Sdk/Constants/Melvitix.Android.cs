@@ -444,7 +444,7 @@ namespace Com.Melvitix.Beeks.Sdk.Constants
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.melvitix.beeks.sdk.constants']/class[@name='CombinedServiceCommand']/field[@name='REPLY_PRIVACY_FLAG']"
 		[Register ("REPLY_PRIVACY_FLAG")]
-		public const sbyte ReplyPrivacyFlag = unchecked ((sbyte) 91);
+		public const sbyte ReplyPrivacyFlag = unchecked ((sbyte) 165);
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.melvitix.beeks.sdk.constants']/class[@name='CombinedServiceCommand']/field[@name='REPLY_REPLY_TEMPERATURE_CAL']"
 		[Register ("REPLY_REPLY_TEMPERATURE_CAL")]
