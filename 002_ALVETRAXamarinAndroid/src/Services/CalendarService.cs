@@ -59,6 +59,7 @@ namespace ALVETRA.Xamarin.Android.Services
             {
                 var calCol = cursor.GetColumnIndex(projection[0]);
                 var calId = cursor.GetInt(calCol);
+                cursor.Close();
                 var eventValues = new ContentValues();
                 eventValues.Put(CalendarContract.Events.InterfaceConsts.CalendarId, calId);
                 eventValues.Put(CalendarContract.Events.InterfaceConsts.AllDay, false);
@@ -85,6 +86,7 @@ namespace ALVETRA.Xamarin.Android.Services
 
                 return Task.FromResult(evetId.ToString());
             }
+            cursor.Close();
             return Task.FromResult((string)null);
         }
 

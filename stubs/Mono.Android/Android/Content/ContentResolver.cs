@@ -57,6 +57,8 @@ namespace Android.Content
 			public int GetColumnIndex (string columnName) => Array.IndexOf (columns, columnName);
 
 			public int GetInt (int columnIndex) => Convert.ToInt32 (rows [position] [columnIndex]);
+
+			public void Close () => rows.Clear ();
 		}
 	}
 

@@ -10,5 +10,7 @@ namespace Android.Database
 		int GetColumnIndex (string columnName);
 
 		int GetInt (int columnIndex);
+
+		void Close ();
 	}
 }
