@@ -90,6 +90,15 @@ namespace ALVETRA.Tests.Part002
             Assert.Equal("Back", Shown(activity).ButtonText(AlertDialog.ButtonNegative));
             Shown(activity).Click(AlertDialog.ButtonNegative);
             Assert.Equal(-1, await select);
+
+            select = dialogs.Select("Pick one", "Title", true, "Red");
+            Shown(activity).Cancel();
+            Assert.True(select.IsCompleted);
+            Assert.Equal(-1, await select);
+            select = dialogs.Select("Title", "Back", null, null, "Red");
+            Shown(activity).Cancel();
+            Assert.True(select.IsCompleted);
+            Assert.Equal(-1, await select);
         }
 
         [Fact]

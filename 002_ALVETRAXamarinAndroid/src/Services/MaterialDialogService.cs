@@ -103,12 +103,14 @@ namespace ALVETRA.Xamarin.Android.Services
                     (a, b) =>
                     {
                         var index = b.Which;
+                        taskCompletionSource.TrySetResult(index);
                         ((global::Android.Support.V7.App.AlertDialog)a).Dismiss();
-                        taskCompletionSource.SetResult(index);
                     });
                 builder.SetNegativeButton("Cancel", (s, e) => taskCompletionSource.TrySetResult(-1));
 
                 dialog = builder.Create();
+                dialog.CancelEvent += (s, e) => taskCompletionSource.TrySetResult(-1);
+                dialog.DismissEvent += (s, e) => taskCompletionSource.TrySetResult(-1);
                 dialog.Show();
             });
             return await taskCompletionSource.Task;
@@ -131,12 +133,14 @@ namespace ALVETRA.Xamarin.Android.Services
                     (a, b) =>
                     {
                         var index = b.Which;
+                        taskCompletionSource.TrySetResult(index);
                         ((global::Android.Support.V7.App.AlertDialog)a).Dismiss();
-                        taskCompletionSource.SetResult(index);
                     });
                 builder.SetNegativeButton(cancel, (s, e) => taskCompletionSource.TrySetResult(-1));
 
                 dialog = builder.Create();
+                dialog.CancelEvent += (s, e) => taskCompletionSource.TrySetResult(-1);
+                dialog.DismissEvent += (s, e) => taskCompletionSource.TrySetResult(-1);
                 dialog.Show();
             });
             return await taskCompletionSource.Task;
