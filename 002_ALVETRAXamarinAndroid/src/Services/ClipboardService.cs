@@ -23,8 +23,7 @@ namespace ALVETRA.Xamarin.Android.Services
                     {
                         var activity = Mvx.Resolve<IMvxAndroidCurrentTopActivity>().Activity;
                         var clipboardManager = (ClipboardManager)activity.GetSystemService(Activity.ClipboardService);
-                        ClipData clip = ClipData.NewPlainText(value,value);
-                        clipboardManager.PrimaryClip = clip;
+                        clipboardManager.PrimaryClip = ClipData.NewPlainText(value,value);
                     }, true);
             }
         }

@@ -58,8 +58,7 @@ namespace ALVETRA.Xamarin.Android.Services
 
         public string[] GetFilesInPackage()
         {
-            var files = Application.Context.FileList();
-            return files;
+            return Application.Context.FileList();
         }
     }
 }

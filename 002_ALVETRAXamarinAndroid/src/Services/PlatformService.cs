@@ -95,8 +95,7 @@ namespace ALVETRA.Xamarin.Android.Services
             var uri = Uri.Parse("package:" + Application.Context.PackageName);
             var intent = new Intent(global::Android.Provider.Settings.ActionApplicationDetailsSettings, uri);
             intent.SetFlags(ActivityFlags.NewTask);
-            var context = Application.Context;
-            context.StartActivity(intent);
+            Application.Context.StartActivity(intent);
         }
 
         private void EnsureAppVersionAndBuildNumber()
