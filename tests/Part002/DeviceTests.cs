@@ -51,6 +51,10 @@ namespace ALVETRA.Tests.Part002
 
             Assert.True(files.IsFileExists("j6.txt"));
             Assert.Equal("second", File.ReadAllText(files.GetAbsolutePath("j6.txt")));
+            // Bytes that are no text are stored as they are.
+            var bytes = new byte[] { 0x89, 0x50, 0x00, 0xFF, 0xC3, 0x28 };
+            files.SaveFile("j6.bin", new MemoryStream(bytes));
+            Assert.Equal(bytes, File.ReadAllBytes(files.GetAbsolutePath("j6.bin")));
             Assert.Contains("j6.txt", files.GetFilesInPackage());
             files.DeleteFile("j6.txt");
             Assert.False(files.IsFileExists("j6.txt"));

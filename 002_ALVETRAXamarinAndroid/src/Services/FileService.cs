@@ -17,15 +17,15 @@ namespace ALVETRA.Xamarin.Android.Services
         public void SaveFile(string fileName, Stream source)
         {
             var file = Application.Context.GetFileStreamPath(fileName);
-            // CreateNewFile leaves an existing file in place; the FileWriter below then truncates
+            // CreateNewFile leaves an existing file in place; the FileStream below then truncates
             // it, so saving overwrites.
             file.CreateNewFile();
 
-            using (var writer = new Java.IO.FileWriter(file))
-            using (var src = new StreamReader(source))
+            using (var writer = new FileStream(file.AbsolutePath, FileMode.Create))
+            using (var src = source)
             {
-                // The whole stream is read into one string in memory before it is written.
-                writer.Write(src.ReadToEnd());
+                // The stream's bytes are copied as they are.
+                src.CopyTo(writer);
                 writer.Flush();
             }
         }
